@@ -22,17 +22,17 @@ public class cameraControl : MonoBehaviour {
 	}
 	
 	public virtual void Update() {
-		if (!(bool) _camera) {
+		if (!_camera) {
 			_camera = (CamSmoothFollow) GameObject.Find("Main Camera").GetComponent(typeof(CamSmoothFollow));
 		}
-		if (!(bool) com) {
+		if (!com) {
 			com = GameObject.FindGameObjectWithTag("Com").transform;
 		}
-		if (!(bool) backCam) {
+		if (!backCam) {
 			backCam = GameObject.FindGameObjectWithTag("backCam").transform;
 		}
 		// With no target yet, the central pivot is assigned first; easing starts next frame.
-		if ((bool) _camera.target) {
+		if (_camera.target) {
 			if (camID == 2) {
 				_camera.target = backCam;
 				// Lerp by Time.deltaTime closes the same fraction each frame, so the camera eases
